@@ -335,6 +335,20 @@ namespace LinReg
 					}
 					catch{
 						MessageBox.Show("Invalid Data! Check X, Y values!", "Input Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+						// The sums were already zeroed above; clearing aCo and bCo stops draws
+						// that would read the new X lines with the old indices.
+						n=0;
+
+						aCo.Text="";
+						bCo.Text="";
+
+						sxb.Text="";
+						syb.Text="";
+						sxyb.Text="";
+						sx2b.Text="";
+						nb.Text="";
+
+						pictureBox1.Image=null;
 						}
 
 
@@ -572,11 +586,14 @@ namespace LinReg
 
 				}
 	
-			// The picture box keeps the bitmap after it is assigned; only the Graphics object is
-			// disposed.
+			// The picture box keeps the bitmap after it is assigned; the bitmap it showed before,
+			// the Graphics object and the pen are disposed.
+			Image old=pictureBox1.Image;
 			pictureBox1.Image=image;
+			if(old!=null) old.Dispose();
 
 			graphics.Dispose();
+			p.Dispose();
 
 			}
 		}

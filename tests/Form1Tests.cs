@@ -119,7 +119,7 @@ public class Form1Tests : IDisposable
 	[InlineData("1", "2", "Data Not Complete! Enter two  points at least.", true)]
 	[InlineData("1\n2\n3", "2\n4", "Data Not Complete!", true)]
 	[InlineData("1\n\n3", "2\n4\n5", "Data Not Complete! Check for Empty Lines and Delete them.", true)]
-	[InlineData("a\n2", "2\n4", "Invalid Data! Check X, Y values!", false)]
+	[InlineData("a\n2", "2\n4", "Invalid Data! Check X, Y values!", true)]
 	public void CalculateRejectsBadInput(string x, string y, string message, bool clears)
 	{
 		Calculate("1\n2\n3", "2\n4\n5");
@@ -127,6 +127,7 @@ public class Form1Tests : IDisposable
 		Control<TextBox>("inY").Text = y;
 		Assert.Equal(message, Message("calculate"));
 		Assert.Equal(clears, Text("aCo") == "" && Text("sxb") == "" && Text("nb") == "" && Plot == null);
+		Assert.False(Click("button1"));
 	}
 
 	[Fact]
