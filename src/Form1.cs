@@ -131,12 +131,12 @@ namespace LinReg
 							// Each line keeps any trailing carriage return, and float.Parse
 							// accepts it as trailing white space. A blank line, including one left
 							// by a final newline, fails to parse and ends in the catch below.
-							x=(inX.Text).ToString().Replace(".",",").Split("\n".ToCharArray());
+							x=inX.Text.Replace(".",",").Split("\n".ToCharArray());
 							// A failure to parse the first value here skips the inner try and
 							// reaches the outer "Invalid Data" catch.
-							maxX=(float.Parse(x[0].ToString()));
-							MaxX=(float.Parse(x[0].ToString()));
-							minX=(float.Parse(x[0].ToString()));
+							maxX=(float.Parse(x[0]));
+							MaxX=(float.Parse(x[0]));
+							minX=(float.Parse(x[0]));
 
 							maxXpos=0;
 							minXpos=0;
@@ -153,23 +153,23 @@ namespace LinReg
 		
 									// Example: for X = 2, -5, 3, maxX ends at 5, MaxX at 3 with
 									// maxXpos 2, and minX at -5 with minXpos 1.
-									if(Math.Abs(float.Parse(x[i].ToString()))>maxX){
-										maxX=(Math.Abs(float.Parse(x[i].ToString())));
+									if(Math.Abs(float.Parse(x[i]))>maxX){
+										maxX=(Math.Abs(float.Parse(x[i])));
 									}
 
 									// The comparisons are strict, so when values tie the index of
 									// the first occurrence is kept.
-									if(float.Parse(x[i].ToString())>MaxX){
-										MaxX=(float.Parse(x[i].ToString()));
+									if(float.Parse(x[i])>MaxX){
+										MaxX=(float.Parse(x[i]));
 										maxXpos=i;
 									}
 
-									if(float.Parse(x[i].ToString())<minX){
-										minX=(float.Parse(x[i].ToString()));
+									if(float.Parse(x[i])<minX){
+										minX=(float.Parse(x[i]));
 										minXpos=i;
 									}
 
-									sx=sx+float.Parse(x[i].ToString());
+									sx=sx+float.Parse(x[i]);
 									
 									}
 
@@ -177,7 +177,7 @@ namespace LinReg
 
 									for(int i=0;i<l;i++){
 									
-										sx2=sx2+(float.Parse(x[i].ToString())*float.Parse(x[i].ToString()));
+										sx2=sx2+(float.Parse(x[i])*float.Parse(x[i]));
 									
 									}
 
@@ -185,8 +185,8 @@ namespace LinReg
 
 									// Y is split only after the X sums are displayed, so the
 									// length mismatch below has to clear those boxes again.
-									y=(inY.Text).ToString().Replace(".",",").Split("\n".ToCharArray());
-									maxY=(float.Parse(y[0].ToString()));
+									y=inY.Text.Replace(".",",").Split("\n".ToCharArray());
+									maxY=(float.Parse(y[0]));
 									int q=y.Length;
 		
 										// Clears every output and the plot; a and b keep their
@@ -217,13 +217,13 @@ namespace LinReg
 
 											for(int i=0;i<q;i++){
 			
-												if(Math.Abs(float.Parse(y[i].ToString()))>maxY){
+												if(Math.Abs(float.Parse(y[i]))>maxY){
 												
-													maxY=(Math.Abs(float.Parse(y[i].ToString())));
+													maxY=(Math.Abs(float.Parse(y[i])));
 
 												}
 
-												sy=sy+float.Parse(y[i].ToString());
+												sy=sy+float.Parse(y[i]);
 
 											}
 
@@ -231,7 +231,7 @@ namespace LinReg
 
 											for(int i=0;i<l;i++){
 											
-												sxy=sxy+(float.Parse(x[i].ToString())*float.Parse(y[i].ToString()));
+												sxy=sxy+(float.Parse(x[i])*float.Parse(y[i]));
 											
 											}
 
@@ -466,28 +466,28 @@ namespace LinReg
 			// fupX is the fitted Y at the smallest X and fupY is the fitted Y at the largest X.
 			// Scaled the same way as the points, these two ends are where the drawn line starts
 			// and stops.
-			float fupX=(a*(float.Parse(x[minXpos].ToString()))+b);
-			float fupY=(a*(float.Parse(x[maxXpos].ToString()))+b);
+			float fupX=(a*(float.Parse(x[minXpos]))+b);
+			float fupY=(a*(float.Parse(x[maxXpos]))+b);
 
-			float smalY=(((float.Parse(x[minXpos].ToString()))/maxX)*140);
+			float smalY=(((float.Parse(x[minXpos]))/maxX)*140);
 
 			float bigYY=(fupX/maxY)*140;
-			float bigY=(((float.Parse(x[maxXpos].ToString()))/maxX)*140);
+			float bigY=(((float.Parse(x[maxXpos]))/maxX)*140);
 
 			float bigYY2=(fupY/maxY)*140;
 
 			if(checkBox3!=null && checkBox3.Checked==true)
 				{
 					// Screen Y is 150 minus the scaled value because bitmap rows grow downward.
-					graphics.DrawLine(p,(float)150+smalY,(float)150-bigYY,(float)150+bigY,(float)150-bigYY2);
+					graphics.DrawLine(p,150+smalY,150-bigYY,150+bigY,150-bigYY2);
 				}
 
 	
 	
 				for(int i=0;i<n;i++){
 
-				grafX=(((float.Parse(x[i].ToString()))/maxX)*140);
-				grafY=(((float.Parse(y[i].ToString()))/maxY)*140);
+				grafX=(((float.Parse(x[i]))/maxX)*140);
+				grafY=(((float.Parse(y[i]))/maxY)*140);
 
 				if(checkBox2!=null && checkBox2.Checked==true)
 				{
@@ -527,7 +527,7 @@ namespace LinReg
 					// -110, it moves to 0 or 20 pixels right of the point. Labels whose two
 					// strings total at least 7 characters use the larger left shift.
 					if(grafX>=-110){
-						if((x[i].ToString().Length-1)+(y[i].ToString().Length-1)>=5){
+						if((x[i].Length-1)+(y[i].Length-1)>=5){
 							width1=110;
 							height1=153;
 						}
@@ -540,7 +540,7 @@ namespace LinReg
 					}
 
 					else{
-						if((x[i].ToString().Length-1)+(y[i].ToString().Length-1)>=5){
+						if((x[i].Length-1)+(y[i].Length-1)>=5){
 							width1=150;
 							height1=153;
 						}
@@ -555,7 +555,7 @@ namespace LinReg
 			// Near the bottom edge the label goes 10 pixels above the point instead; the next
 			// check overrides this in the bottom-right corner.
 			if(grafY<(-110)){
-				if((x[i].ToString().Length-1)+(y[i].ToString().Length-1)>=5){
+				if((x[i].Length-1)+(y[i].Length-1)>=5){
 					width1=150;
 					height1=140;
 				}
@@ -567,7 +567,7 @@ namespace LinReg
 			}
 
 			if(grafY<(-110) && grafX>105){
-				if((x[i].ToString().Length-1)+(y[i].ToString().Length-1)>=5){
+				if((x[i].Length-1)+(y[i].Length-1)>=5){
 					width1=105;
 					height1=140;
 				}
@@ -580,7 +580,7 @@ namespace LinReg
 
 
 			if(checkBox1!=null && checkBox1.Checked==true)
-			graphics.DrawString("("+x[i].ToString()+","+y[i].ToString()+")",newFont,Brushes.Blue,new PointF(width1+grafX,height1-grafY));
+			graphics.DrawString("("+x[i]+","+y[i]+")",newFont,Brushes.Blue,new PointF(width1+grafX,height1-grafY));
 
 					}
 
