@@ -463,23 +463,22 @@ namespace LinReg
 					graphics.DrawLine(p,150,0,150,304);
 				}
 
-			// fupX is the fitted Y at the smallest X and fupY is the fitted Y at the largest X.
-			// Scaled the same way as the points, these two ends are where the drawn line starts
-			// and stops.
-			float fupX=(a*(float.Parse(x[minXpos]))+b);
-			float fupY=(a*(float.Parse(x[maxXpos]))+b);
+			// The fitted line runs from its Y at the smallest X to its Y at the largest X, scaled
+			// the same way as the points.
+			float yAtMinX=(a*(float.Parse(x[minXpos]))+b);
+			float yAtMaxX=(a*(float.Parse(x[maxXpos]))+b);
 
-			float smalY=(((float.Parse(x[minXpos]))/maxX)*140);
+			float lineStartX=(((float.Parse(x[minXpos]))/maxX)*140);
 
-			float bigYY=(fupX/maxY)*140;
-			float bigY=(((float.Parse(x[maxXpos]))/maxX)*140);
+			float lineStartY=(yAtMinX/maxY)*140;
+			float lineEndX=(((float.Parse(x[maxXpos]))/maxX)*140);
 
-			float bigYY2=(fupY/maxY)*140;
+			float lineEndY=(yAtMaxX/maxY)*140;
 
 			if(checkBox3!=null && checkBox3.Checked==true)
 				{
 					// Screen Y is 150 minus the scaled value because bitmap rows grow downward.
-					graphics.DrawLine(p,150+smalY,150-bigYY,150+bigY,150-bigYY2);
+					graphics.DrawLine(p,150+lineStartX,150-lineStartY,150+lineEndX,150-lineEndY);
 				}
 
 	
