@@ -518,8 +518,8 @@ namespace LinReg
 
 					using(Font newFont=new Font("Arial",7)){
 
-					int width1=0;
-					int height1=0;
+					int labelX=0;
+					int labelY=0;
 
 					// Places the label by default 40 or 20 pixels left of the point and 3 pixels
 					// below it (150 - 110 and 150 - 130). Near the left edge, when grafX is below
@@ -527,27 +527,27 @@ namespace LinReg
 					// strings total at least 7 characters use the larger left shift.
 					if(grafX>=-110){
 						if((x[i].Length-1)+(y[i].Length-1)>=5){
-							width1=110;
-							height1=153;
+							labelX=110;
+							labelY=153;
 						}
 			
 			
 						else{
-							width1=130;
-							height1=153;
+							labelX=130;
+							labelY=153;
 						}
 					}
 
 					else{
 						if((x[i].Length-1)+(y[i].Length-1)>=5){
-							width1=150;
-							height1=153;
+							labelX=150;
+							labelY=153;
 						}
 			
 			
 						else{
-							width1=170;
-							height1=153;
+							labelX=170;
+							labelY=153;
 						}
 					}
 
@@ -555,31 +555,31 @@ namespace LinReg
 			// check overrides this in the bottom-right corner.
 			if(grafY<(-110)){
 				if((x[i].Length-1)+(y[i].Length-1)>=5){
-					width1=150;
-					height1=140;
+					labelX=150;
+					labelY=140;
 				}
 
 				else{
-					width1=170;
-					height1=140;
+					labelX=170;
+					labelY=140;
 				}
 			}
 
 			if(grafY<(-110) && grafX>105){
 				if((x[i].Length-1)+(y[i].Length-1)>=5){
-					width1=105;
-					height1=140;
+					labelX=105;
+					labelY=140;
 				}
 
 				else{
-					width1=125;
-					height1=140;
+					labelX=125;
+					labelY=140;
 				}
 			}
 
 
 			if(checkBox1!=null && checkBox1.Checked==true)
-			graphics.DrawString("("+x[i]+","+y[i]+")",newFont,Brushes.Blue,new PointF(width1+grafX,height1-grafY));
+			graphics.DrawString("("+x[i]+","+y[i]+")",newFont,Brushes.Blue,new PointF(labelX+grafX,labelY-grafY));
 
 					}
 
