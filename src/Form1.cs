@@ -57,13 +57,13 @@ namespace LinReg
 			float grafY;
 
 			/// <summary>
-			/// maxX and maxY end up as the largest absolute X and Y and act as scale divisors; MaxX
-			/// and minX are the signed extremes used to find maxXpos and minXpos.
+			/// maxAbsX and maxAbsY end up as the largest absolute X and Y and act as scale divisors;
+			/// maxX and minX are the signed extremes used to find maxXpos and minXpos.
 			/// </summary>
-			float maxX;
-			float maxY;
+			float maxAbsX;
+			float maxAbsY;
 			float minX;
-			float MaxX;
+			float maxX;
 			private System.ComponentModel.IContainer components;
 			private System.Windows.Forms.CheckBox auto;
 			private System.Windows.Forms.TextBox maxxx;
@@ -134,8 +134,8 @@ namespace LinReg
 							x=inX.Text.Replace(".",",").Split("\n".ToCharArray());
 							// A failure to parse the first value here skips the inner try and
 							// reaches the outer "Invalid Data" catch.
+							maxAbsX=(float.Parse(x[0]));
 							maxX=(float.Parse(x[0]));
-							MaxX=(float.Parse(x[0]));
 							minX=(float.Parse(x[0]));
 
 							maxXpos=0;
@@ -151,16 +151,16 @@ namespace LinReg
 								try{
 									for(int i=0;i<l;i++){
 		
-									// Example: for X = 2, -5, 3, maxX ends at 5, MaxX at 3 with
-									// maxXpos 2, and minX at -5 with minXpos 1.
-									if(Math.Abs(float.Parse(x[i]))>maxX){
-										maxX=(Math.Abs(float.Parse(x[i])));
+									// Example: for X = 2, -5, 3, maxAbsX ends at 5, maxX at 3
+									// with maxXpos 2, and minX at -5 with minXpos 1.
+									if(Math.Abs(float.Parse(x[i]))>maxAbsX){
+										maxAbsX=(Math.Abs(float.Parse(x[i])));
 									}
 
 									// The comparisons are strict, so when values tie the index of
 									// the first occurrence is kept.
-									if(float.Parse(x[i])>MaxX){
-										MaxX=(float.Parse(x[i]));
+									if(float.Parse(x[i])>maxX){
+										maxX=(float.Parse(x[i]));
 										maxXpos=i;
 									}
 
@@ -186,7 +186,7 @@ namespace LinReg
 									// Y is split only after the X sums are displayed, so the
 									// length mismatch below has to clear those boxes again.
 									y=inY.Text.Replace(".",",").Split("\n".ToCharArray());
-									maxY=(float.Parse(y[0]));
+									maxAbsY=(float.Parse(y[0]));
 									int q=y.Length;
 		
 										// Clears every output and the plot; a and b keep their
@@ -217,9 +217,9 @@ namespace LinReg
 
 											for(int i=0;i<q;i++){
 			
-												if(Math.Abs(float.Parse(y[i]))>maxY){
+												if(Math.Abs(float.Parse(y[i]))>maxAbsY){
 												
-													maxY=(Math.Abs(float.Parse(y[i])));
+													maxAbsY=(Math.Abs(float.Parse(y[i])));
 
 												}
 
@@ -447,8 +447,8 @@ namespace LinReg
 		{
 		if(aCo.Text!="" && bCo.Text!=""){
 			// Uses a 305×305 canvas with its origin at pixel (150,150). Each value is divided by
-			// its column's largest absolute value and multiplied by 140, so for maxX = 5 an X of
-			// -5 lands at pixel x 10.
+			// its column's largest absolute value and multiplied by 140, so for maxAbsX = 5 an X
+			// of -5 lands at pixel x 10.
 			Bitmap image=new Bitmap(305,305);
 			Graphics graphics=Graphics.FromImage(image);
 
@@ -468,12 +468,12 @@ namespace LinReg
 			float yAtMinX=(a*(float.Parse(x[minXpos]))+b);
 			float yAtMaxX=(a*(float.Parse(x[maxXpos]))+b);
 
-			float lineStartX=(((float.Parse(x[minXpos]))/maxX)*140);
+			float lineStartX=(((float.Parse(x[minXpos]))/maxAbsX)*140);
 
-			float lineStartY=(yAtMinX/maxY)*140;
-			float lineEndX=(((float.Parse(x[maxXpos]))/maxX)*140);
+			float lineStartY=(yAtMinX/maxAbsY)*140;
+			float lineEndX=(((float.Parse(x[maxXpos]))/maxAbsX)*140);
 
-			float lineEndY=(yAtMaxX/maxY)*140;
+			float lineEndY=(yAtMaxX/maxAbsY)*140;
 
 			if(checkBox3!=null && checkBox3.Checked==true)
 				{
@@ -485,8 +485,8 @@ namespace LinReg
 	
 				for(int i=0;i<n;i++){
 
-				grafX=(((float.Parse(x[i]))/maxX)*140);
-				grafY=(((float.Parse(y[i]))/maxY)*140);
+				grafX=(((float.Parse(x[i]))/maxAbsX)*140);
+				grafY=(((float.Parse(y[i]))/maxAbsY)*140);
 
 				if(checkBox2!=null && checkBox2.Checked==true)
 				{
